@@ -1,0 +1,10 @@
+namespace Fidely.Framework
+{
+    /// <summary>
+    /// Lets an item supply human-readable text describing itself.
+    /// </summary>
+    public interface IDescribable
+    {
+        string Description { get; }
+    }
+}
